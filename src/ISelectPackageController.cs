@@ -1,4 +1,5 @@
 using System;
+using draretix.TB.Entity.Enum;
 using draretix.TB.Entity.DTO;
 
 namespace draretix.TB.IController

@@ -1,0 +1,9 @@
+namespace draretix.TB.Entity.DTO
+{
+    /// <summary>
+    /// The order data that the order screen shows.
+    /// </summary>
+    public class OrderData
+    {
+    }
+}

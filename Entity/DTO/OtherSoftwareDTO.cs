@@ -1,0 +1,9 @@
+namespace draretix.TB.Entity.DTO
+{
+    /// <summary>
+    /// An entry of the other software listed in the main window.
+    /// </summary>
+    public class OtherSoftwareDTO
+    {
+    }
+}

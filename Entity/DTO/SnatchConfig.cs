@@ -1,0 +1,9 @@
+namespace draretix.TB.Entity.DTO
+{
+    /// <summary>
+    /// The snatch settings.
+    /// </summary>
+    public class SnatchConfig
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace draretix.TB.Entity.DTO
+{
+    /// <summary>
+    /// The conversion settings.
+    /// </summary>
+    public class TransConfig
+    {
+    }
+}

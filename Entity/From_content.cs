@@ -1,0 +1,9 @@
+namespace draretix.TB.Entity
+{
+    /// <summary>
+    /// The description content of a source item.
+    /// </summary>
+    public class From_content
+    {
+    }
+}

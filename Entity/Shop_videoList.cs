@@ -1,0 +1,9 @@
+namespace draretix.TB.Entity
+{
+    /// <summary>
+    /// A video of a shop's video space.
+    /// </summary>
+    public class Shop_videoList
+    {
+    }
+}
