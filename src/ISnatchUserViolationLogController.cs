@@ -25,7 +25,7 @@ namespace draretix.TB.IController
         /// The violation end time is read and written as a string.
         /// </summary>
         string GetVioationEndTime();
-        void SetVioationEndTime(string p);
+        void SetVioationEndTime(string endTime);
         void StartUploadVioation();
         string GetToken();
         void DeleteShopData();
